@@ -1,0 +1,102 @@
+using System;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace WeatherManager
+{
+    public partial class frmOptions : Form
+    {
+        private bool ShowingBalloon;
+
+        public frmOptions()
+        {
+            FormClosing += new FormClosingEventHandler(frmOptions_FormClosing);
+            Load += new EventHandler(frmOptions_Load);
+            InitializeComponent();
+        }
+
+        private void ntfWeather_BalloonTipClicked(object sender, EventArgs e)
+        {
+            ShowingBalloon = false;
+        }
+
+        private void ntfWeather_BalloonTipClosed(object sender, EventArgs e)
+        {
+            ShowingBalloon = false;
+        }
+
+        private void ntfWeather_BalloonTipShown(object sender, EventArgs e)
+        {
+            ShowingBalloon = true;
+        }
+
+        private void btnApply_Click(object sender, EventArgs e)
+        {
+            // Apply runs before GetWeather, so the fetch follows the values just entered.
+            modType.Apply();
+            modType.GetWeather();
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            modType.Save();
+        }
+
+        private void frmOptions_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // The icon is cleared on close so the tray icon does not linger after the form is
+            // gone.
+            ntfWeather.Icon = null;
+        }
+
+        private void frmOptions_Load(object sender, EventArgs e)
+        {
+            ShowingBalloon = true;
+            txtZIP.Text = Interaction.GetSetting(Application.ProductName, "Settings", "ZIP", "15757");
+            // The stored refresh value is in minutes. nupInt accepts only 1 to 120, and a stored
+            // value outside that range throws here.
+            nupInt.Value = Conversions.ToDecimal(Interaction.GetSetting(Application.ProductName, "Settings", "Refresh", "5"));
+            // A missing setting gives "0", which converts to false, so the moon phase is off by
+            // default.
+            chkMoon.Checked = Conversions.ToBoolean(Interaction.GetSetting(Application.ProductName, "Settings", "MoonPhase", "0"));
+            // FirstTime defaults to "True", so on the first run the form stays visible for
+            // entering a code. Later runs start hidden and fetch straight away.
+            if (!Conversions.ToBoolean(Interaction.GetSetting(Application.ProductName, "Settings", "FirstTime", "True")))
+            {
+                // The window is made fully transparent rather than hidden, so it stays loaded.
+                // Only the Options menu makes it visible again.
+                Opacity = 0d;
+                modType.Apply();
+                modType.GetWeather();
+            }
+        }
+
+        private void tmrRefresh_Tick(object sender, EventArgs e)
+        {
+            modType.GetWeather();
+            modType.ShowBalloonWeather();
+        }
+
+        private void OptionsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // Form.Opacity is clamped to 1.0, so 100 means fully opaque.
+            Opacity = 100d;
+            BringToFront();
+        }
+
+        private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void AboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ntfWeather.ShowBalloonTip(5000, "About: Weather Manager", "Weather Manager recieves its data from: http://www.rssweather.com.\r\nWeather Manager was created by John Sample.\r\nSend Questions, Comments, Etc. to support@weathertool.example.", ToolTipIcon.Info);
+        }
+
+        private void nupInt_ValueChanged(object sender, EventArgs e)
+        {
+        }
+    }
+}
