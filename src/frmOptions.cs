@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -97,6 +98,64 @@ namespace WeatherManager
 
         private void nupInt_ValueChanged(object sender, EventArgs e)
         {
+        }
+
+        private void ntfWeather_MouseClick(object sender, MouseEventArgs e)
+        {
+            // The right button opens ctxIcon.
+            if (e.Button == MouseButtons.Left)
+            {
+                modType.ShowBalloonWeather();
+            }
+        }
+
+        private void webRSS_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+        {
+            string Feed = webRSS.DocumentText;
+            pbrProgress.Value = pbrProgress.Maximum;
+            Cursor = Cursors.Default;
+            // A page without weather, such as the error page of an unknown ZIP, changes nothing.
+            if (modType.ReadField(Feed, "Place").Length == 0)
+            {
+                return;
+            }
+            modType.Weather.Place = modType.ReadField(Feed, "Place");
+            // Visibility holds the condition text; the visibility distance goes into Sight.
+            modType.Weather.Visibility = modType.ReadField(Feed, "Condition");
+            modType.Weather.Temperature = modType.ReadField(Feed, "Temperature");
+            modType.Weather.Humidity = modType.ReadField(Feed, "Humidity");
+            modType.Weather.Wind_Speed = modType.ReadField(Feed, "Wind Speed");
+            modType.Weather.Wind_Direction = modType.ReadField(Feed, "Wind Direction");
+            modType.Weather.Wind_Chill = modType.ReadField(Feed, "Wind Chill");
+            modType.Weather.Heat_Index = modType.ReadField(Feed, "Heat Index");
+            modType.Weather.Dewpoint = modType.ReadField(Feed, "Dew Point");
+            modType.Weather.Barometer = modType.ReadField(Feed, "Barometer");
+            modType.Weather.Sight = modType.ReadField(Feed, "Visibility");
+            modType.Weather.Updated = modType.ReadField(Feed, "Updated");
+            modType.Dayin.SunRise = modType.ReadField(Feed, "Sunrise");
+            modType.Dayin.SunSet = modType.ReadField(Feed, "Sunset");
+            modType.Dayin.MoonPhase = modType.ReadField(Feed, "Moon Phase");
+            lblCondition.Text = modType.Weather.Visibility;
+            lblTemperature.Text = modType.Weather.Temperature;
+            lblHumidity.Text = modType.Weather.Humidity;
+            lblWindSpeed.Text = modType.Weather.Wind_Speed;
+            lblWindDirection.Text = modType.Weather.Wind_Direction;
+            lblWindChill.Text = modType.Weather.Wind_Chill;
+            lblHeatIndex.Text = modType.Weather.Heat_Index;
+            lblDewPoint.Text = modType.Weather.Dewpoint;
+            lblBarometer.Text = modType.Weather.Barometer;
+            lblVisibility.Text = modType.Weather.Sight;
+            lblUpdated.Text = "Last Updated: " + modType.Weather.Updated;
+            ntfWeather.Icon = modType.WeatherIcon(modType.ConditionIcon(modType.Weather.Visibility));
+            // A tray text over 63 characters is refused.
+            ntfWeather.Text = Strings.Left(modType.Weather.Place + ": " + modType.Weather.Temperature, 63);
+            int Phase = Array.IndexOf(modType.MoonPhases, modType.Dayin.MoonPhase);
+            ntfMoon.Visible = chkMoon.Checked && Phase >= 0;
+            if (ntfMoon.Visible)
+            {
+                ntfMoon.Icon = Icon.FromHandle(((Bitmap)imlMoonPhase.Images[Phase]).GetHicon());
+                ntfMoon.Text = Strings.Left(modType.Dayin.MoonPhase + "\r\nSunrise: " + modType.Dayin.SunRise + "\r\nSunset: " + modType.Dayin.SunSet, 63);
+            }
         }
     }
 }

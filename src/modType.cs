@@ -62,6 +62,11 @@ namespace WeatherManager
 
         public const int WPLogo = 6;
 
+        /// <summary>
+        /// Moon phase names in the order of imlMoonPhase's images, MOON01 to MOON08.
+        /// </summary>
+        public static readonly string[] MoonPhases = { "New Moon", "Waxing Crescent", "First Quarter", "Waxing Gibbous", "Full Moon", "Waning Gibbous", "Last Quarter", "Waning Crescent" };
+
         public static Info Weather;
 
         public static DayInfo Dayin;
@@ -109,6 +114,34 @@ namespace WeatherManager
             // of, so each call leaves a handle to release.
             IntPtr hIcon = bitmap.GetHicon();
             return System.Drawing.Icon.FromHandle(hIcon);
+        }
+        /// <summary>
+        /// The WP constant whose image fits a condition such as "Partly Cloudy".
+        /// </summary>
+        public static int ConditionIcon(string Condition)
+        {
+            string Text = Condition.ToLower();
+            return Text.Contains("thunder") ? WPLightning
+                : Text.Contains("rain") || Text.Contains("shower") ? WPRain
+                : Text.Contains("snow") ? WPSnow
+                : Text.Contains("clear") || Text.Contains("sunny") || Text.Contains("fair") ? WPSun
+                : Text.Contains("partly cloudy") ? WPCloudy
+                : Text.Contains("cloudy") || Text.Contains("overcast") ? WPCloud
+                : WPLogo;
+        }
+        /// <summary>
+        /// The value of the feed's line "Name: value", or "" when the feed has no such line.
+        /// </summary>
+        public static string ReadField(string Feed, string Name)
+        {
+            int Start = Feed.IndexOf(Name + ": ", StringComparison.Ordinal);
+            if (Start < 0)
+            {
+                return "";
+            }
+            Start += Name.Length + 2;
+            int Finish = Feed.IndexOfAny(new char[] { '\r', '\n', '<' }, Start);
+            return System.Net.WebUtility.HtmlDecode(Feed.Substring(Start, (Finish < 0 ? Feed.Length : Finish) - Start)).Trim();
         }
     }
 }
