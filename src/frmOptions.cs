@@ -49,6 +49,11 @@ namespace WeatherManager
             // The icon is cleared on close so the tray icon does not linger after the form is
             // gone.
             ntfWeather.Icon = null;
+            // Mono's NotifyIcon does not join the components container, so the tray icons are
+            // disposed here; left to the finalizer, they touch the display after it has closed
+            // and the program does not end.
+            ntfWeather.Dispose();
+            ntfMoon.Dispose();
         }
 
         private void frmOptions_Load(object sender, EventArgs e)
