@@ -25,32 +25,35 @@ namespace System.Windows.Forms
 
         public void Navigate(string urlString)
         {
-            Uri url = new Uri(urlString);
-            WebClient client = new WebClient();
-            client.DownloadStringCompleted += (sender, e) =>
+            m_IsBusy = true;
+            Threading.ThreadPool.QueueUserWorkItem(state => Fetch(urlString));
+        }
+
+        private void Fetch(string urlString)
+        {
+            string page = "";
+            try
             {
-                m_DocumentText = "";
-                if (e.Error == null)
+                page = new WebClient().DownloadString(urlString);
+            }
+            catch (WebException ex)
+            {
+                // An HTTP error's page is shown as a browser would show it; no server, an empty one.
+                if (ex.Response != null)
                 {
-                    m_DocumentText = e.Result;
+                    page = new IO.StreamReader(ex.Response.GetResponseStream()).ReadToEnd();
                 }
-                else if (e.Error is WebException && ((WebException)e.Error).Response != null)
-                {
-                    // An HTTP error's page is shown as a browser would show it.
-                    using (IO.StreamReader reader = new IO.StreamReader(((WebException)e.Error).Response.GetResponseStream()))
-                    {
-                        m_DocumentText = reader.ReadToEnd();
-                    }
-                }
+            }
+            // The page is handed on on the control's own thread, as a browser raises its events.
+            BeginInvoke(new MethodInvoker(() =>
+            {
+                m_DocumentText = page;
                 m_IsBusy = false;
-                client.Dispose();
                 if (DocumentCompleted != null)
                 {
-                    DocumentCompleted(this, new WebBrowserDocumentCompletedEventArgs(url));
+                    DocumentCompleted(this, new WebBrowserDocumentCompletedEventArgs(new Uri(urlString)));
                 }
-            };
-            m_IsBusy = true;
-            client.DownloadStringAsync(url);
+            }));
         }
     }
 }
