@@ -116,30 +116,30 @@ namespace WeatherManager
 
         private void webRSS_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
         {
-            string Feed = webRSS.DocumentText;
+            string feed = webRSS.DocumentText;
             pbrProgress.Value = pbrProgress.Maximum;
             Cursor = Cursors.Default;
             // A page without weather, such as the error page of an unknown ZIP, changes nothing.
-            if (modType.ReadField(Feed, "Place").Length == 0)
+            if (modType.ReadField(feed, "Place").Length == 0)
             {
                 return;
             }
-            modType.Weather.Place = modType.ReadField(Feed, "Place");
+            modType.Weather.Place = modType.ReadField(feed, "Place");
             // Visibility holds the condition text; the visibility distance goes into Sight.
-            modType.Weather.Visibility = modType.ReadField(Feed, "Condition");
-            modType.Weather.Temperature = modType.ReadField(Feed, "Temperature");
-            modType.Weather.Humidity = modType.ReadField(Feed, "Humidity");
-            modType.Weather.Wind_Speed = modType.ReadField(Feed, "Wind Speed");
-            modType.Weather.Wind_Direction = modType.ReadField(Feed, "Wind Direction");
-            modType.Weather.Wind_Chill = modType.ReadField(Feed, "Wind Chill");
-            modType.Weather.Heat_Index = modType.ReadField(Feed, "Heat Index");
-            modType.Weather.Dewpoint = modType.ReadField(Feed, "Dew Point");
-            modType.Weather.Barometer = modType.ReadField(Feed, "Barometer");
-            modType.Weather.Sight = modType.ReadField(Feed, "Visibility");
-            modType.Weather.Updated = modType.ReadField(Feed, "Updated");
-            modType.Dayin.SunRise = modType.ReadField(Feed, "Sunrise");
-            modType.Dayin.SunSet = modType.ReadField(Feed, "Sunset");
-            modType.Dayin.MoonPhase = modType.ReadField(Feed, "Moon Phase");
+            modType.Weather.Visibility = modType.ReadField(feed, "Condition");
+            modType.Weather.Temperature = modType.ReadField(feed, "Temperature");
+            modType.Weather.Humidity = modType.ReadField(feed, "Humidity");
+            modType.Weather.Wind_Speed = modType.ReadField(feed, "Wind Speed");
+            modType.Weather.Wind_Direction = modType.ReadField(feed, "Wind Direction");
+            modType.Weather.Wind_Chill = modType.ReadField(feed, "Wind Chill");
+            modType.Weather.Heat_Index = modType.ReadField(feed, "Heat Index");
+            modType.Weather.Dewpoint = modType.ReadField(feed, "Dew Point");
+            modType.Weather.Barometer = modType.ReadField(feed, "Barometer");
+            modType.Weather.Sight = modType.ReadField(feed, "Visibility");
+            modType.Weather.Updated = modType.ReadField(feed, "Updated");
+            modType.Dayin.SunRise = modType.ReadField(feed, "Sunrise");
+            modType.Dayin.SunSet = modType.ReadField(feed, "Sunset");
+            modType.Dayin.MoonPhase = modType.ReadField(feed, "Moon Phase");
             lblCondition.Text = modType.Weather.Visibility;
             lblTemperature.Text = modType.Weather.Temperature;
             lblHumidity.Text = modType.Weather.Humidity;
@@ -154,11 +154,11 @@ namespace WeatherManager
             ntfWeather.Icon = modType.WeatherIcon(modType.ConditionIcon(modType.Weather.Visibility));
             // A tray text over 63 characters is refused.
             ntfWeather.Text = Strings.Left(modType.Weather.Place + ": " + modType.Weather.Temperature, 63);
-            int Phase = Array.IndexOf(modType.MoonPhases, modType.Dayin.MoonPhase);
-            ntfMoon.Visible = chkMoon.Checked && Phase >= 0;
+            int phase = Array.IndexOf(modType.MoonPhases, modType.Dayin.MoonPhase);
+            ntfMoon.Visible = chkMoon.Checked && phase >= 0;
             if (ntfMoon.Visible)
             {
-                ntfMoon.Icon = Icon.FromHandle(((Bitmap)imlMoonPhase.Images[Phase]).GetHicon());
+                ntfMoon.Icon = Icon.FromHandle(((Bitmap)imlMoonPhase.Images[phase]).GetHicon());
                 ntfMoon.Text = Strings.Left(modType.Dayin.MoonPhase + "\r\nSunrise: " + modType.Dayin.SunRise + "\r\nSunset: " + modType.Dayin.SunSet, 63);
             }
         }

@@ -120,13 +120,13 @@ namespace WeatherManager
         /// </summary>
         public static int ConditionIcon(string Condition)
         {
-            string Text = Condition.ToLower();
-            return Text.Contains("thunder") ? WPLightning
-                : Text.Contains("rain") || Text.Contains("shower") ? WPRain
-                : Text.Contains("snow") ? WPSnow
-                : Text.Contains("clear") || Text.Contains("sunny") || Text.Contains("fair") ? WPSun
-                : Text.Contains("partly cloudy") ? WPCloudy
-                : Text.Contains("cloudy") || Text.Contains("overcast") ? WPCloud
+            string text = Condition.ToLower();
+            return text.Contains("thunder") ? WPLightning
+                : text.Contains("rain") || text.Contains("shower") ? WPRain
+                : text.Contains("snow") ? WPSnow
+                : text.Contains("clear") || text.Contains("sunny") || text.Contains("fair") ? WPSun
+                : text.Contains("partly cloudy") ? WPCloudy
+                : text.Contains("cloudy") || text.Contains("overcast") ? WPCloud
                 : WPLogo;
         }
         /// <summary>
@@ -134,14 +134,14 @@ namespace WeatherManager
         /// </summary>
         public static string ReadField(string Feed, string Name)
         {
-            int Start = Feed.IndexOf(Name + ": ", StringComparison.Ordinal);
-            if (Start < 0)
+            int start = Feed.IndexOf(Name + ": ", StringComparison.Ordinal);
+            if (start < 0)
             {
                 return "";
             }
-            Start += Name.Length + 2;
-            int Finish = Feed.IndexOfAny(new char[] { '\r', '\n', '<' }, Start);
-            return System.Net.WebUtility.HtmlDecode(Feed.Substring(Start, (Finish < 0 ? Feed.Length : Finish) - Start)).Trim();
+            start += Name.Length + 2;
+            int finish = Feed.IndexOfAny(new char[] { '\r', '\n', '<' }, start);
+            return System.Net.WebUtility.HtmlDecode(Feed.Substring(start, (finish < 0 ? Feed.Length : finish) - start)).Trim();
         }
     }
 }
