@@ -198,7 +198,6 @@ public class frmOptionsTests : IDisposable
     public void TimerTickFetchesAgain()
     {
         form.Show();
-        Fetch("15757");
         form.txtZIP.Text = "99501";
         Raise(form.tmrRefresh, "OnTick", EventArgs.Empty);
         Wait();
