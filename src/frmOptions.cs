@@ -117,14 +117,15 @@ namespace WeatherManager
         private void webRSS_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
         {
             string feed = webRSS.DocumentText;
+            string place = modType.ReadField(feed, "Place");
             pbrProgress.Value = pbrProgress.Maximum;
             Cursor = Cursors.Default;
             // A page without weather, such as the error page of an unknown ZIP, changes nothing.
-            if (modType.ReadField(feed, "Place").Length == 0)
+            if (place.Length == 0)
             {
                 return;
             }
-            modType.Weather.Place = modType.ReadField(feed, "Place");
+            modType.Weather.Place = place;
             // Visibility holds the condition text; the visibility distance goes into Sight.
             modType.Weather.Visibility = modType.ReadField(feed, "Condition");
             modType.Weather.Temperature = modType.ReadField(feed, "Temperature");
