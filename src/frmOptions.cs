@@ -126,8 +126,7 @@ namespace WeatherManager
                 return;
             }
             modType.Weather.Place = place;
-            // Visibility holds the condition text; the visibility distance goes into Sight.
-            modType.Weather.Visibility = modType.ReadField(feed, "Condition");
+            modType.Weather.Condition = modType.ReadField(feed, "Condition");
             modType.Weather.Temperature = modType.ReadField(feed, "Temperature");
             modType.Weather.Humidity = modType.ReadField(feed, "Humidity");
             modType.Weather.Wind_Speed = modType.ReadField(feed, "Wind Speed");
@@ -141,7 +140,7 @@ namespace WeatherManager
             modType.Dayin.SunRise = modType.ReadField(feed, "Sunrise");
             modType.Dayin.SunSet = modType.ReadField(feed, "Sunset");
             modType.Dayin.MoonPhase = modType.ReadField(feed, "Moon Phase");
-            lblCondition.Text = modType.Weather.Visibility;
+            lblCondition.Text = modType.Weather.Condition;
             lblTemperature.Text = modType.Weather.Temperature;
             lblHumidity.Text = modType.Weather.Humidity;
             lblWindSpeed.Text = modType.Weather.Wind_Speed;
@@ -152,7 +151,7 @@ namespace WeatherManager
             lblBarometer.Text = modType.Weather.Barometer;
             lblVisibility.Text = modType.Weather.Sight;
             lblUpdated.Text = "Last Updated: " + modType.Weather.Updated;
-            ntfWeather.Icon = modType.WeatherIcon(modType.ConditionIcon(modType.Weather.Visibility));
+            ntfWeather.Icon = modType.WeatherIcon(modType.ConditionIcon(modType.Weather.Condition));
             // A tray text over 63 characters is refused.
             ntfWeather.Text = Strings.Left(modType.Weather.Place + ": " + modType.Weather.Temperature, 63);
             int phase = Array.IndexOf(modType.MoonPhases, modType.Dayin.MoonPhase);

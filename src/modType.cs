@@ -28,7 +28,7 @@ namespace WeatherManager
 
             public string Updated;
 
-            public string Visibility;
+            public string Condition;
 
             public string Wind_Chill;
 
@@ -101,7 +101,7 @@ namespace WeatherManager
             // shown.
             if (!MyProject.Forms.frmOptions.webRSS.IsBusy)
             {
-                MyProject.Forms.frmOptions.ntfWeather.ShowBalloonTip(5000, Weather.Place, "Condition: " + Weather.Visibility + "\r\nTemperature: " + Weather.Temperature + "\r\nHumidity: " + Weather.Humidity, ToolTipIcon.Info);
+                MyProject.Forms.frmOptions.ntfWeather.ShowBalloonTip(5000, Weather.Place, "Condition: " + Weather.Condition + "\r\nTemperature: " + Weather.Temperature + "\r\nHumidity: " + Weather.Humidity, ToolTipIcon.Info);
             }
         }
         /// <summary>

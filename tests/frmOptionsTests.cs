@@ -157,7 +157,7 @@ public class frmOptionsTests : IDisposable
         Assert.Equal(new[] { "Partly Cloudy", "41°F", "67%", "8 MPH", "WSW", "36°F", "N/A", "31°F", "30.02 in", "10 miles", "Last Updated: Dec 14, 2026 4:53 pm EST" },
             new[] { form.lblCondition.Text, form.lblTemperature.Text, form.lblHumidity.Text, form.lblWindSpeed.Text, form.lblWindDirection.Text, form.lblWindChill.Text, form.lblHeatIndex.Text, form.lblDewPoint.Text, form.lblBarometer.Text, form.lblVisibility.Text, form.lblUpdated.Text });
         Assert.Equal("Indiana, PA", modType.Weather.Place);
-        Assert.Equal("Partly Cloudy", modType.Weather.Visibility);
+        Assert.Equal("Partly Cloudy", modType.Weather.Condition);
         Assert.Equal("10 miles", modType.Weather.Sight);
         Assert.Equal("Indiana, PA: 41°F", form.ntfWeather.Text);
         Assert.Equal(Colour(form.imlWeather, modType.WPCloudy), Colour(form.ntfWeather.Icon));
