@@ -105,15 +105,13 @@ namespace WeatherManager
             }
         }
         /// <summary>
-        /// Icon must be a valid index into imlWeather, one of the WP constants below.
+        /// Index must be a valid index into imlWeather, one of the WP constants above.
         /// </summary>
-        public static Icon WeatherIcon(int Icon)
+        public static Icon WeatherIcon(int Index)
         {
-            Bitmap bitmap = (Bitmap)MyProject.Forms.frmOptions.imlWeather.Images[Icon];
             // GetHicon creates a native icon handle that Icon.FromHandle does not take ownership
             // of, so each call leaves a handle to release.
-            IntPtr hIcon = bitmap.GetHicon();
-            return System.Drawing.Icon.FromHandle(hIcon);
+            return Icon.FromHandle(((Bitmap)MyProject.Forms.frmOptions.imlWeather.Images[Index]).GetHicon());
         }
         /// <summary>
         /// The WP constant whose image fits a condition such as "Partly Cloudy".
