@@ -92,7 +92,7 @@ namespace WeatherManager
         {
             // Minutes from the numeric box become timer milliseconds, e.g. 15 minutes gives 15 *
             // 60000 = 900000; Convert.ToInt32 throws if the product exceeds int range.
-            MyProject.Forms.frmOptions.tmrRefresh.Interval = Convert.ToInt32(decimal.Multiply(MyProject.Forms.frmOptions.nupInt.Value, new decimal(60000L)));
+            MyProject.Forms.frmOptions.tmrRefresh.Interval = Convert.ToInt32(MyProject.Forms.frmOptions.nupInt.Value * 60000m);
             MyProject.Forms.frmOptions.tmrRefresh.Enabled = true;
         }
         public static void ShowBalloonWeather()
